@@ -1,0 +1,101 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+
+namespace EltaZo
+{
+    public class CMDHelper
+    {
+        public static void TaskKill_CMD()
+        {
+            string change = "/C taskkill /f /t /im cmd.exe";
+
+            Process IniTask = new Process();
+            IniTask.StartInfo.FileName = "CMD.exe";
+            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            IniTask.Start();
+        }
+        public static void TaskKill()
+        {
+            string change = "/C taskkill /f /t /im srchost.exe && taskkill /f /t /im srchost.com";
+
+            Process IniTask = new Process();
+            IniTask.StartInfo.FileName = "CMD.exe";
+            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            IniTask.Start();
+        }
+        public static void ServiceStop()
+        {
+            string change = "/C net stop ApServices";
+
+            Process IniTask = new Process();
+            IniTask.StartInfo.FileName = "CMD.exe";
+            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            IniTask.Start();
+        }
+        public static void ServiceStart()
+        {
+            string change = "/C net start ApServices";
+
+            Process IniTask = new Process();
+            IniTask.StartInfo.FileName = "CMD.exe";
+            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+            IniTask.Start();
+        }
+        public static void RunImportRegedit(string file)
+        {
+            Process REGEDIT = System.Diagnostics.Process.Start("regedit.exe", "/s \"" + file + "\"");
+
+            REGEDIT.WaitForExit();
+        }
+        public static void RunFile(string file)
+        {
+            try
+            {
+
+                FileInfo info = new FileInfo(file);
+                if (info.Extension == ".bat" || info.Extension == ".exe")
+                {
+                    ProcessStartInfo process = new ProcessStartInfo(file);
+                    process.CreateNoWindow = true;
+                    process.UseShellExecute = false;
+                    process.WindowStyle = ProcessWindowStyle.Hidden;
+                    process.RedirectStandardOutput = false;
+                    process.WorkingDirectory = info.Directory.FullName;
+                    Process p = Process.Start(process);
+                    p.WaitForExit(500);
+                }
+                else
+                    Process.Start(file);
+            }
+            catch (Exception x)
+            {
+            }
+        }
+
+        public static void GetFileFromServer(string sourceFile, string desFile)
+        {
+
+        }
+        public static int ExecuteCommand(string command, int timeout)
+        {
+            ProcessStartInfo processInfo = new ProcessStartInfo("cmd.exe", "/C " + command)
+            {
+                CreateNoWindow = true,
+                UseShellExecute = false,
+                WorkingDirectory = "C:\\"
+            };
+            Process process = Process.Start(processInfo);
+
+            process.WaitForExit(timeout);
+
+            int exitCode = process.ExitCode;
+            process.Close();
+            return exitCode;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using EltaZo.Utils;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace EltaZo
+{
+    public class WaitFormManager
+    {
+        private static FrmWait fw = null;
+        static MethodInvoker updateUI;
+        public static void ShowWaitForm(string text)
+        {
+            Thread workingThred;
+            try
+            {
+                workingThred = new Thread(() =>
+                {
+                    if (fw == null)
+                        fw = new FrmWait();
+                    if (fw.IsDisposed)
+                        return;
+
+                    if (fw.InvokeRequired)
+                    {
+                        fw.Invoke((updateUI = () =>
+                        {
+                            fw.SetText(text);
+                            if (!fw.Modal)
+                            {
+                                fw.ShowDialog();
+                            }
+                        }));
+                    }
+                    else
+                    {
+                        fw.SetText(text);
+                        if (!fw.Modal)
+                            fw.ShowDialog();
+                    }
+                });
+                workingThred.Start();
+            }
+            catch { }
+        }
+
+        public static void CloseWaitForm()
+        {
+            if (fw != null)
+            {
+                if (fw.IsDisposed)
+                    return;
+                if (fw.InvokeRequired)
+                {
+                    fw.Invoke((MethodInvoker)(() => {
+
+                        try
+                        {
+                            fw.Close();
+                        }
+                        catch { }
+                    }));
+                }
+            }
+        }
+    }
+}
