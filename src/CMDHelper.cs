@@ -79,7 +79,7 @@ namespace EltaZo
 
         public static void GetFileFromServer(string sourceFile, string desFile)
         {
-
+            File.Copy(sourceFile, desFile, true);
         }
         public static int ExecuteCommand(string command, int timeout)
         {

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using MySql.Data.MySqlClient;
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.Filtering.Templates;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
