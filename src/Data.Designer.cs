@@ -7,8 +7,8 @@ namespace EltaZo {
     /// <summary>
     /// Typed DataSet of the tables the adapters in DataTableAdapters read and write. Each table's
     /// name is the one its adapter's table mapping names, with the columns of its database table.
-    /// Params and HardwareInfo hand out typed rows; a typed getter throws when the column holds
-    /// DBNull and the type has no null.
+    /// Each table hands out its own row type; a typed getter throws when the column holds DBNull
+    /// and the type has no null.
     /// </summary>
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
@@ -32,7 +32,7 @@ namespace EltaZo {
             }
         }
         
-        public partial class PaymentDataTable : global::System.Data.DataTable {
+        public partial class PaymentDataTable : global::System.Data.TypedTableBase<PaymentRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PaymentDataTable() {
@@ -48,6 +48,14 @@ namespace EltaZo {
             
             protected override DataTable CreateInstance() {
                 return new PaymentDataTable();
+            }
+            
+            protected override Type GetRowType() {
+                return typeof(PaymentRow);
+            }
+            
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new PaymentRow(builder);
             }
         }
         
@@ -99,7 +107,7 @@ namespace EltaZo {
             }
         }
         
-        public partial class GameClassDataTable : global::System.Data.DataTable {
+        public partial class GameClassDataTable : global::System.Data.TypedTableBase<GameClassRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GameClassDataTable() {
@@ -110,6 +118,26 @@ namespace EltaZo {
             
             protected override DataTable CreateInstance() {
                 return new GameClassDataTable();
+            }
+            
+            protected override Type GetRowType() {
+                return typeof(GameClassRow);
+            }
+            
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
+                return new GameClassRow(builder);
+            }
+        }
+        
+        public partial class PaymentRow : global::System.Data.DataRow {
+            
+            internal PaymentRow(DataRowBuilder rb) : base(rb) {
+            }
+        }
+        
+        public partial class GameClassRow : global::System.Data.DataRow {
+            
+            internal GameClassRow(DataRowBuilder rb) : base(rb) {
             }
         }
         

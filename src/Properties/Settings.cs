@@ -1,9 +1,10 @@
 namespace EltaZo.Properties {
     
     /// <summary>
-    /// Application settings, kept in App.config. MELLALIOMenuConnString is the database
-    /// connection string that every table adapter reads; UseEncryptConnectionString tells the
-    /// start that the config file holds it encrypted.
+    /// Application settings, kept in the applicationSettings section of App.config, where both
+    /// the .NET Framework and Mono read them. MELLALIOMenuConnString is the database connection
+    /// string that every table adapter reads; UseEncryptConnectionString tells the start that the
+    /// config file holds it encrypted.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "16.10.0.0")]
@@ -19,7 +20,6 @@ namespace EltaZo.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.DefaultSettingValueAttribute("server=127.0.0.1;port=3306;database=eltazo;user id=eltazo;password=eltazo;sslmode=None")]
         public string MELLALIOMenuConnString {
             get {
