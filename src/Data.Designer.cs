@@ -24,108 +24,81 @@ namespace EltaZo {
         }
         
         /// <summary>
-        /// Adds a column of the given type to the table for each name.
+        /// What the four tables share: their name, their columns and their own row type.
         /// </summary>
-        private static void AddColumns(DataTable table, Type type, params string[] names) {
-            foreach (string name in names) {
-                table.Columns.Add(new DataColumn(name, type, null, MappingType.Element));
-            }
-        }
-        
-        public partial class PaymentDataTable : global::System.Data.TypedTableBase<PaymentRow> {
+        public abstract class DataTableBase<TRow> : global::System.Data.TypedTableBase<TRow> where TRow : DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public PaymentDataTable() {
-                this.TableName = "Payment";
-                AddColumns(this, typeof(int), "VoucherID");
-                AddColumns(this, typeof(string), "UserID", "Computer");
-                AddColumns(this, typeof(DateTime), "VoucherDate", "PaymentDate");
-                AddColumns(this, typeof(decimal), "Amount");
-                AddColumns(this, typeof(string), "StaffID");
-                AddColumns(this, typeof(byte), "ServicePaid");
-                AddColumns(this, typeof(string), "Note", "IPAddress", "BillID");
+            private readonly Func<DataRowBuilder, TRow> newRow;
+            
+            protected DataTableBase(string tableName, Func<DataRowBuilder, TRow> newRow) {
+                this.TableName = tableName;
+                this.newRow = newRow;
+            }
+            
+            /// <summary>
+            /// Adds a column of the given type for each name.
+            /// </summary>
+            protected void AddColumns(Type type, params string[] names) {
+                foreach (string name in names) {
+                    this.Columns.Add(new DataColumn(name, type, null, MappingType.Element));
+                }
             }
             
             protected override DataTable CreateInstance() {
-                return new PaymentDataTable();
+                return ((DataTable)(Activator.CreateInstance(this.GetType())));
             }
             
             protected override Type GetRowType() {
-                return typeof(PaymentRow);
+                return typeof(TRow);
             }
             
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
-                return new PaymentRow(builder);
+                return this.newRow(builder);
             }
         }
         
-        public partial class ParamsDataTable : global::System.Data.TypedTableBase<ParamsRow> {
+        public partial class PaymentDataTable : DataTableBase<PaymentRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public ParamsDataTable() {
-                this.TableName = "Params";
-                AddColumns(this, typeof(string), "ID", "Name", "StringValue");
-                AddColumns(this, typeof(decimal), "NumberValue");
-                AddColumns(this, typeof(DateTime), "DateValue");
-                AddColumns(this, typeof(string), "Category");
-            }
-            
-            protected override DataTable CreateInstance() {
-                return new ParamsDataTable();
-            }
-            
-            protected override Type GetRowType() {
-                return typeof(ParamsRow);
-            }
-            
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
-                return new ParamsRow(builder);
+            public PaymentDataTable() : base("Payment", rb => new PaymentRow(rb)) {
+                AddColumns(typeof(int), "VoucherID");
+                AddColumns(typeof(string), "UserID", "Computer");
+                AddColumns(typeof(DateTime), "VoucherDate", "PaymentDate");
+                AddColumns(typeof(decimal), "Amount");
+                AddColumns(typeof(string), "StaffID");
+                AddColumns(typeof(byte), "ServicePaid");
+                AddColumns(typeof(string), "Note", "IPAddress", "BillID");
             }
         }
         
-        public partial class HardwareInfoDataTable : global::System.Data.TypedTableBase<HardwareInfoRow> {
+        public partial class ParamsDataTable : DataTableBase<ParamsRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public HardwareInfoDataTable() {
-                this.TableName = "HardwareInfo";
-                AddColumns(this, typeof(int), "ID");
-                AddColumns(this, typeof(string), "Name", "IPv4", "LanSpeed", "Mainboard", "CPU", "RAM", "VGA", "CPUTemp", "CPULoad",
+            public ParamsDataTable() : base("Params", rb => new ParamsRow(rb)) {
+                AddColumns(typeof(string), "ID", "Name", "StringValue");
+                AddColumns(typeof(decimal), "NumberValue");
+                AddColumns(typeof(DateTime), "DateValue");
+                AddColumns(typeof(string), "Category");
+            }
+        }
+        
+        public partial class HardwareInfoDataTable : DataTableBase<HardwareInfoRow> {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public HardwareInfoDataTable() : base("HardwareInfo", rb => new HardwareInfoRow(rb)) {
+                AddColumns(typeof(int), "ID");
+                AddColumns(typeof(string), "Name", "IPv4", "LanSpeed", "Mainboard", "CPU", "RAM", "VGA", "CPUTemp", "CPULoad",
                     "GPUTemp", "GPULoad", "U_LanSpeed", "U_Mainboard", "U_CPU", "U_RAM", "U_VGA");
-                AddColumns(this, typeof(DateTime), "UpdateTime");
-            }
-            
-            protected override DataTable CreateInstance() {
-                return new HardwareInfoDataTable();
-            }
-            
-            protected override Type GetRowType() {
-                return typeof(HardwareInfoRow);
-            }
-            
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
-                return new HardwareInfoRow(builder);
+                AddColumns(typeof(DateTime), "UpdateTime");
             }
         }
         
-        public partial class GameClassDataTable : global::System.Data.TypedTableBase<GameClassRow> {
+        public partial class GameClassDataTable : DataTableBase<GameClassRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public GameClassDataTable() {
-                this.TableName = "GameClass";
-                AddColumns(this, typeof(int), "ID");
-                AddColumns(this, typeof(string), "Name");
-            }
-            
-            protected override DataTable CreateInstance() {
-                return new GameClassDataTable();
-            }
-            
-            protected override Type GetRowType() {
-                return typeof(GameClassRow);
-            }
-            
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) {
-                return new GameClassRow(builder);
+            public GameClassDataTable() : base("GameClass", rb => new GameClassRow(rb)) {
+                AddColumns(typeof(int), "ID");
+                AddColumns(typeof(string), "Name");
             }
         }
         
