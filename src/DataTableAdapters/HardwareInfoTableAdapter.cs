@@ -22,9 +22,9 @@ namespace EltaZo.DataTableAdapters {
         protected override void InitAdapter(global::MySql.Data.MySqlClient.MySqlDataAdapter adapter) {
             adapter.InsertCommand = this.NewCommand("INSERT INTO `HardwareInfo` (" + Columns + ") VALUES (" + string.Join(", ", Parameters) + ")", Parameters);
             // Sets every column from the row and matches the stored row by its original ID alone.
-            string[] set = System.Array.ConvertAll(Parameters, p => "`" + p.Substring(1) + "` = " + p);
+            string[] set = global::System.Array.ConvertAll(Parameters, p => "`" + p.Substring(1) + "` = " + p);
             adapter.UpdateCommand = this.NewCommand("UPDATE `HardwareInfo` SET " + string.Join(", ", set) + " WHERE (`ID` = @Original_ID)",
-                System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(Parameters, new string[] { "@Original_ID" })));
+                new global::System.Collections.Generic.List<string>(Parameters) { "@Original_ID" }.ToArray());
         }
         
         protected override global::MySql.Data.MySqlClient.MySqlCommand[] InitCommandCollection() {
