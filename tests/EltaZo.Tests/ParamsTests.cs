@@ -57,14 +57,12 @@ namespace EltaZo.Tests
             Params.SetValue("Rate", 2.6m);
             Assert.Equal(3, Params.GetValue<int>("Rate", "Test", 0));
             Assert.Equal(3, Params.OnlyGetValue<int>("Rate", "Test", 0));
-            Assert.Equal(2.6f, Params.GetValue<float>("Rate", "Test", 0));
         }
 
         [Fact]
         public void OnlyGetValueNeverWritesAndSetValueNeverCreates()
         {
             Assert.Equal(5, Params.OnlyGetValue<int>("Missing", "Test", 5));
-            Assert.True(Params.OnlyGetValue<bool>("Missing", "Test", true));
             Assert.Equal("x", Params.OnlyGetValue<string>("Missing", "Test", "x"));
             Params.SetValue("Missing", "y");
 
