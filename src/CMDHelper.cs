@@ -15,16 +15,18 @@ namespace EltaZo
             IniTask.StartInfo.Arguments = change;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
+            IniTask.Close();
         }
         public static void TaskKill()
         {
-            string change = "/C taskkill /f /t /im srchost.exe && taskkill /f /t /im srchost.com";
+            string change = "/C taskkill /f /t /im srchost.exe & taskkill /f /t /im srchost.com";
 
             Process IniTask = new Process();
             IniTask.StartInfo.FileName = "CMD.exe";
             IniTask.StartInfo.Arguments = change;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
+            IniTask.Close();
         }
         public static void ServiceStop()
         {
@@ -35,6 +37,7 @@ namespace EltaZo
             IniTask.StartInfo.Arguments = change;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
+            IniTask.Close();
         }
         public static void ServiceStart()
         {
@@ -45,6 +48,7 @@ namespace EltaZo
             IniTask.StartInfo.Arguments = change;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
+            IniTask.Close();
         }
         public static void RunImportRegedit(string file)
         {
@@ -91,9 +95,8 @@ namespace EltaZo
             };
             Process process = Process.Start(processInfo);
 
-            process.WaitForExit(timeout);
-
-            int exitCode = process.ExitCode;
+            // -1 when the command is still running after the timeout
+            int exitCode = process.WaitForExit(timeout) ? process.ExitCode : -1;
             process.Close();
             return exitCode;
         }

@@ -31,7 +31,7 @@ namespace EltaZo
             info += ";" + t;
             //Processor Info
             mainboard = thisComputer.Hardware.FirstOrDefault(h => h.HardwareType == HardwareType.CPU);
-            t = mainboard.Name;
+            t = mainboard?.Name;
             info += ";" + Utils.HardwareInfo.GetPhysicalMemory();
             info += ";" + t;
             //Get VGA
@@ -46,7 +46,7 @@ namespace EltaZo
                     string mv = sensor.Value.HasValue ? sensor.Value.Value.ToString() : "0";
                     if (mv != "")
                     {
-                        int mvv = Convert.ToInt32(mv);
+                        int mvv = Convert.ToInt32(Convert.ToDouble(mv));
                         mvv /= 1024;
                         t = t + " " + mvv.ToString() + "GB";
                     }
@@ -128,8 +128,8 @@ namespace EltaZo
                 timer = new Timer();
                 timer.Interval = 3000;
                 timer.Tick += timer_Tick;
-                timer.Start();
             }
+            timer.Start();
             if (thisComputer == null)
             {
                 thisComputer = new Computer()
@@ -141,8 +141,8 @@ namespace EltaZo
                     FanControllerEnabled = true,
                     RAMEnabled = true
                 };
-                thisComputer.Open();
             }
+            thisComputer.Open();
         }
         public static void Stop()
         {

@@ -7,16 +7,21 @@ namespace EltaZo
     public class WaitFormManager
     {
         private static FrmWait fw = null;
+        private static volatile bool closeRequested;
         static MethodInvoker updateUI;
         public static void ShowWaitForm(string text)
         {
             Thread workingThred;
             try
             {
+                closeRequested = false;
                 workingThred = new Thread(() =>
                 {
                     if (fw == null)
+                    {
                         fw = new FrmWait();
+                        fw.Shown += (s, e) => { if (closeRequested) { fw.Close(); fw = null; } };
+                    }
                     if (fw.IsDisposed)
                         return;
 
@@ -45,6 +50,7 @@ namespace EltaZo
 
         public static void CloseWaitForm()
         {
+            closeRequested = true;
             if (fw != null)
             {
                 if (fw.IsDisposed)
@@ -56,6 +62,7 @@ namespace EltaZo
                         try
                         {
                             fw.Close();
+                            fw = null;
                         }
                         catch { }
                     }));

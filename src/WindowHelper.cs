@@ -31,7 +31,8 @@ namespace EltaZo
 
             IntPtr hWnd = FindWindow(name, null);
             Process p = Process.GetProcessesByName(name).LastOrDefault();
-            hWnd = p.MainWindowHandle;
+            if (p != null)
+                hWnd = p.MainWindowHandle;
             while (hWnd != IntPtr.Zero)
             {
                 IntPtr hText = FindWindowEx(hWnd, IntPtr.Zero, "edit", null);

@@ -33,6 +33,7 @@ namespace EltaZo.Tests
             Assert.Equal(3, CMDHelper.ExecuteCommand("exit 3", 5000));
             Assert.Equal(0, CMDHelper.ExecuteCommand("echo ran > marker.txt", 5000));
             Assert.True(File.Exists(Path.Combine("C:\\", "marker.txt")));
+            Assert.Equal(-1, CMDHelper.ExecuteCommand("sleep 2", 100));
         }
 
         [Fact]
@@ -95,6 +96,7 @@ namespace EltaZo.Tests
         public void WindowHelperReturnsForARunningProcess()
         {
             WindowHelper.Main(System.Diagnostics.Process.GetCurrentProcess().ProcessName);
+            WindowHelper.Main("no-such-program");
         }
     }
 }

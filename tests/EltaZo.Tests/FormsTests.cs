@@ -93,6 +93,17 @@ namespace EltaZo.Tests
 
             WaitFormManager.CloseWaitForm();
             PumpUntil(() => shown() == null);
+
+            WaitFormManager.ShowWaitForm("Đang lưu...");
+            WaitFormManager.CloseWaitForm();
+            Thread.Sleep(1000);
+            Assert.Null(shown());
+
+            WaitFormManager.ShowWaitForm("Đang in...");
+            PumpUntil(() => shown() != null);
+            Assert.Equal("Đang in...", shown().Controls[0].Text);
+            WaitFormManager.CloseWaitForm();
+            PumpUntil(() => shown() == null);
         }
 
         [Fact]

@@ -58,6 +58,22 @@ namespace EltaZo.Tests
         }
 
         [Fact]
+        public void ReportsAMachineWithoutCpuAndWithFractionalGpuMemory()
+        {
+            TestDb.UseMachineFile(Board, Gpu.Replace("4096", "4095.5"));
+            HardwareClient.Start();
+            try
+            {
+                Data.HardwareInfoRow row = WaitForRow(r => true);
+                Assert.Equal(new object[] { "Board X", "", "GeForce Y 4GB" }, new[] { "Mainboard", "CPU", "VGA" }.Select(c => row[c]));
+            }
+            finally
+            {
+                HardwareClient.Stop();
+            }
+        }
+
+        [Fact]
         public void MachineCodeIsTheMd5OfTheProcessorId()
         {
             TestDb.UseMachineFile("CPU | Core Z | ProcessorId=BFEBFBFF000906EA");
