@@ -22,16 +22,15 @@ namespace EltaZo
             info = Utils.HardwareInfo.GetComputerName();
             info += ";" + Utils.HardwareInfo.GetLocalIPAddress();
             info += ";" + Utils.HardwareInfo.GetLANSpeed();
-            //MainBoard infomation
-            t = string.Empty;
-            IHardware mainboard = thisComputer.Hardware.FirstOrDefault(h => h.HardwareType == HardwareType.Mainboard);
-            if (mainboard == null)
+            //MainBoard information
+            IHardware hardware = thisComputer.Hardware.FirstOrDefault(h => h.HardwareType == HardwareType.Mainboard);
+            if (hardware == null)
                 return;
-            t += mainboard.Name;
+            t += hardware.Name;
             info += ";" + t;
             //Processor Info
-            mainboard = thisComputer.Hardware.FirstOrDefault(h => h.HardwareType == HardwareType.CPU);
-            t = mainboard?.Name;
+            hardware = thisComputer.Hardware.FirstOrDefault(h => h.HardwareType == HardwareType.CPU);
+            t = hardware?.Name;
             info += ";" + Utils.HardwareInfo.GetPhysicalMemory();
             info += ";" + t;
             //Get VGA
@@ -52,7 +51,7 @@ namespace EltaZo
                     }
                 }
             }
-            else t = t = Utils.HardwareInfo.GetVGA();
+            else t = Utils.HardwareInfo.GetVGA();
             if (string.IsNullOrEmpty(t))
                 t = "None";
             info += ";" + t;
@@ -66,19 +65,19 @@ namespace EltaZo
                 processor.Update();
                 foreach (IHardware subHw in processor.SubHardware)
                     subHw.Update();
-                double cpuTemp = 0;
+                double sensorValue = 0;
                 sensor = processor.Sensors.FirstOrDefault(s => s.Name == "CPU Package" && s.SensorType == SensorType.Temperature);
                 if (sensor != null)
                 {
-                    cpuTemp = sensor.Value.HasValue ? sensor.Value.Value : 0;
-                    t += string.Format("{0} °C", cpuTemp);
+                    sensorValue = sensor.Value.HasValue ? sensor.Value.Value : 0;
+                    t += string.Format("{0} °C", sensorValue);
                 }
 
                 sensor = processor.Sensors.FirstOrDefault(s => s.Name == "CPU Total" && s.SensorType == SensorType.Load);
                 if (sensor != null)
                 {
-                    cpuTemp = sensor.Value.HasValue ? sensor.Value.Value : 0;
-                    ct += string.Format("{0:#,#0} %", cpuTemp);
+                    sensorValue = sensor.Value.HasValue ? sensor.Value.Value : 0;
+                    ct += string.Format("{0:#,#0} %", sensorValue);
                 }
             }
             info += ";" + t;
@@ -98,15 +97,15 @@ namespace EltaZo
                 sensor = gpu.Sensors.FirstOrDefault(s => s.Name == "GPU Core" && s.SensorType == SensorType.Temperature);
                 if (sensor != null)
                 {
-                    double cpuTemp = sensor.Value.HasValue ? sensor.Value.Value : 0;
-                    t += string.Format("{0} °C", cpuTemp);
+                    double sensorValue = sensor.Value.HasValue ? sensor.Value.Value : 0;
+                    t += string.Format("{0} °C", sensorValue);
                 }
 
                 sensor = gpu.Sensors.FirstOrDefault(s => s.Name == "GPU Core" && s.SensorType == SensorType.Load);
                 if (sensor != null)
                 {
-                    double cpuTemp = sensor.Value.HasValue ? sensor.Value.Value : 0;
-                    ct += string.Format("{0:#,#0} %", cpuTemp);
+                    double sensorValue = sensor.Value.HasValue ? sensor.Value.Value : 0;
+                    ct += string.Format("{0:#,#0} %", sensorValue);
                 }
             }
             else
@@ -199,9 +198,9 @@ namespace EltaZo
                     data.GPUTemp = gputemp;
                     data.GPULoad = gpuload;
 
-                    var svTimerObject = hardAD.GetServerTime();
-                    if(svTimerObject != null)
-                        data.UpdateTime = svTimerObject.Value;
+                    var serverTime = hardAD.GetServerTime();
+                    if(serverTime != null)
+                        data.UpdateTime = serverTime.Value;
                     else
                         data.UpdateTime = DateTime.Now;
                     hardAD.Update(data);
