@@ -8,44 +8,44 @@ namespace EltaZo
     {
         public static void TaskKill_CMD()
         {
-            string change = "/C taskkill /f /t /im cmd.exe";
+            string arguments = "/C taskkill /f /t /im cmd.exe";
 
             Process IniTask = new Process();
             IniTask.StartInfo.FileName = "CMD.exe";
-            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.Arguments = arguments;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
             IniTask.Close();
         }
         public static void TaskKill()
         {
-            string change = "/C taskkill /f /t /im srchost.exe & taskkill /f /t /im srchost.com";
+            string arguments = "/C taskkill /f /t /im srchost.exe & taskkill /f /t /im srchost.com";
 
             Process IniTask = new Process();
             IniTask.StartInfo.FileName = "CMD.exe";
-            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.Arguments = arguments;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
             IniTask.Close();
         }
         public static void ServiceStop()
         {
-            string change = "/C net stop ApServices";
+            string arguments = "/C net stop ApServices";
 
             Process IniTask = new Process();
             IniTask.StartInfo.FileName = "CMD.exe";
-            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.Arguments = arguments;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
             IniTask.Close();
         }
         public static void ServiceStart()
         {
-            string change = "/C net start ApServices";
+            string arguments = "/C net start ApServices";
 
             Process IniTask = new Process();
             IniTask.StartInfo.FileName = "CMD.exe";
-            IniTask.StartInfo.Arguments = change;
+            IniTask.StartInfo.Arguments = arguments;
             IniTask.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             IniTask.Start();
             IniTask.Close();
@@ -76,7 +76,7 @@ namespace EltaZo
                 else
                     Process.Start(file);
             }
-            catch (Exception x)
+            catch
             {
             }
         }

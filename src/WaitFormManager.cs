@@ -8,14 +8,13 @@ namespace EltaZo
     {
         private static FrmWait fw = null;
         private static volatile bool closeRequested;
-        static MethodInvoker updateUI;
         public static void ShowWaitForm(string text)
         {
-            Thread workingThred;
+            Thread workingThread;
             try
             {
                 closeRequested = false;
-                workingThred = new Thread(() =>
+                workingThread = new Thread(() =>
                 {
                     if (fw == null)
                     {
@@ -27,7 +26,7 @@ namespace EltaZo
 
                     if (fw.InvokeRequired)
                     {
-                        fw.Invoke((updateUI = () =>
+                        fw.Invoke((MethodInvoker)(() =>
                         {
                             fw.SetText(text);
                             if (!fw.Modal)
@@ -43,7 +42,7 @@ namespace EltaZo
                             fw.ShowDialog();
                     }
                 });
-                workingThred.Start();
+                workingThread.Start();
             }
             catch { }
         }

@@ -37,7 +37,7 @@ namespace EltaZo
             {
                 IntPtr hText = FindWindowEx(hWnd, IntPtr.Zero, "edit", null);
                 StringBuilder str = new StringBuilder(255);
-                int num = SendMessage(hText, WM_GETTEXT, str.Capacity, str);
+                SendMessage(hText, WM_GETTEXT, str.Capacity, str);
                 wt.Add(new WinText
                 {
                     hWnd = hWnd,
