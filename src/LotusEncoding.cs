@@ -10,20 +10,17 @@ namespace EltaZo
         public const string INIT_VECTOR_ENCRYPT_DECRYPT = "YOUR_INIT_VECTOR";
         public static string Encrypt(string plainText, string pass)
         {
-            string initVector = INIT_VECTOR_ENCRYPT_DECRYPT;
-            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, initVector);
+            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, INIT_VECTOR_ENCRYPT_DECRYPT);
             return rijndaelCipher.Encrypt(plainText);
         }
         public static string Descrypt(string cipherText, string pass)
         {
-            string initVector = INIT_VECTOR_ENCRYPT_DECRYPT;
-            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, initVector);
+            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, INIT_VECTOR_ENCRYPT_DECRYPT);
             return rijndaelCipher.Decrypt(cipherText);
         }
         public static bool EncryptFile(string pathFile, string pass)
         {
-            string initVector = INIT_VECTOR_ENCRYPT_DECRYPT;
-            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, initVector);
+            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, INIT_VECTOR_ENCRYPT_DECRYPT);
             if (!File.Exists(pathFile))
             {
                 return false;
@@ -31,8 +28,7 @@ namespace EltaZo
             try
             {
                 byte[] data = File.ReadAllBytes(pathFile);
-                byte[] t1 = rijndaelCipher.EncryptToBytes(data);
-                File.WriteAllBytes(pathFile, t1);
+                File.WriteAllBytes(pathFile, rijndaelCipher.EncryptToBytes(data));
             }
             catch (Exception x)
             {
@@ -43,8 +39,7 @@ namespace EltaZo
         }
         public static bool DescryptFile(string pathFile, string pass, out MemoryStream stream)
         {
-            string initVector = INIT_VECTOR_ENCRYPT_DECRYPT;
-            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, initVector);
+            RijndaelEnhanced rijndaelCipher = new RijndaelEnhanced(pass, INIT_VECTOR_ENCRYPT_DECRYPT);
             if (!File.Exists(pathFile))
             {
                 stream = null;
@@ -53,8 +48,7 @@ namespace EltaZo
             try
             {
                 byte[] data = File.ReadAllBytes(pathFile);
-                byte[] t1 = rijndaelCipher.DecryptToBytes(data);
-                stream = new MemoryStream(t1);
+                stream = new MemoryStream(rijndaelCipher.DecryptToBytes(data));
             }
             catch (Exception x)
             {

@@ -57,10 +57,9 @@ namespace EltaZo
         {
             if (UseEncryptConnectionString)
             {
-                string _str1 = MELLALIOEncoding.Decrypt(Properties.Settings.Default.MELLALIOMenuConnString);
                 // The decrypted text replaces the setting in memory, so the table adapter created
                 // below connects with it.
-                Properties.Settings.Default["MELLALIOMenuConnString"] = _str1;
+                Properties.Settings.Default["MELLALIOMenuConnString"] = MELLALIOEncoding.Decrypt(Properties.Settings.Default.MELLALIOMenuConnString);
             }
             try
             {

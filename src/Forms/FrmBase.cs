@@ -61,8 +61,8 @@ namespace EltaZo.Forms
             foreach (System.Windows.Forms.DataGridView dataGridView in dataGrids)
             {
                 dataGridView.GridColor = ThemeColor.ChangeColorBrightness(ThemeColor.PrimaryColor, 0.4);
-                foreach (System.Windows.Forms.DataGridViewRow rows in dataGridView.Rows)
-                    if (rows.Index % 2 != 0) rows.DefaultCellStyle.BackColor = ThemeColor.ChangeColorBrightness(ThemeColor.PrimaryColor, 0.93);
+                foreach (System.Windows.Forms.DataGridViewRow row in dataGridView.Rows)
+                    if (row.Index % 2 != 0) row.DefaultCellStyle.BackColor = ThemeColor.ChangeColorBrightness(ThemeColor.PrimaryColor, 0.93);
             }
         }
         private void FrmBase_Load(object sender, System.EventArgs e)
@@ -77,14 +77,14 @@ namespace EltaZo.Forms
         /// </summary>
         public List<System.Windows.Forms.DataGridView> FindDataGridViews()
         {
-            return this.Controls.OfType<System.Windows.Forms.DataGridView>().Select(c => c).ToList();
+            return this.Controls.OfType<System.Windows.Forms.DataGridView>().ToList();
         }
         /// <summary>
         /// Returns only direct children, so panels nested in other containers are left unthemed.
         /// </summary>
         public List<System.Windows.Forms.Panel> FindPanels()
         {
-            return this.Controls.OfType<System.Windows.Forms.Panel>().Select(c => c).ToList();
+            return this.Controls.OfType<System.Windows.Forms.Panel>().ToList();
         }
 
         protected override void Dispose(bool disposing)
